@@ -15,16 +15,17 @@ namespace jalneLin.Filing.Tests
 				.Select(t => t.FullName));
 		}
 
-		/// <summary>A record with every column set from n, but a whole-number first key, left 0 for Add to number.</summary>
+		/// <summary>A record with each column set from n and its place, but a whole-number first key, left 0 for Add to number.</summary>
 		private static object NewRecord(Type model, int n)
 		{
 			var record = Activator.CreateInstance(model);
 			var columns = model.GetProperties();
 
-			foreach (var column in columns)
+			for (var i = 0; i < columns.Length; i++)
 			{
-				var numbered = column == columns[0] && column.IsDefined(typeof(KeyAttribute)) && column.PropertyType != typeof(string);
-				object value = column.PropertyType == typeof(string) ? "s" + n : numbered ? 0 : n;
+				var column = columns[i];
+				var numbered = i == 0 && column.IsDefined(typeof(KeyAttribute)) && column.PropertyType != typeof(string);
+				object value = column.PropertyType == typeof(string) ? $"s{n}.{i}" : numbered ? 0 : n * 100 + i;
 				column.SetValue(record, Convert.ChangeType(value, column.PropertyType));
 			}
 

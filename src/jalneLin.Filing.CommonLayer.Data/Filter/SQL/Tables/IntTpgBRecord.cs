@@ -1,0 +1,7 @@
+namespace jalneLin.Filing.CommonLayer.Data.Filter.SQL.Tables
+{
+	public class IntTpgBRecord
+	{
+		public int? IntTpgBRecordID { get; set; }
+	}
+}

@@ -1,0 +1,7 @@
+namespace jalneLin.Filing.CommonLayer.Data.Filter.SQL.Tables
+{
+	public class TempBankAppCurrentRejectsCp
+	{
+		public int? TempBankAppCurrentRejectsCPID { get; set; }
+	}
+}

@@ -1,0 +1,13 @@
+namespace jalneLin.Filing.CommonLayer.Data.Filter.SQL.Tables
+{
+	public class VwClientGrid
+	{
+		public int? ReturnID { get; set; }
+
+		public string OfficeID { get; set; }
+
+		public string ReturnTypeID { get; set; }
+
+		public string InvoiceID { get; set; }
+	}
+}

@@ -1,0 +1,7 @@
+namespace jalneLin.Filing.CommonLayer.Data.Filter.SQL.Tables
+{
+	public class VwTaxprepNotes
+	{
+		public int? VwTaxprepNotesID { get; set; }
+	}
+}

@@ -1,0 +1,16 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables
+{
+	public class VwFSTest
+	{
+		[Key]
+		public int ReturnID { get; set; }
+
+		[Key]
+		public string OfficeID { get; set; }
+
+		[Key]
+		public string ReturnTypeID { get; set; }
+	}
+}

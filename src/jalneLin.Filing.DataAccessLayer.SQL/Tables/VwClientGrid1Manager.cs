@@ -1,0 +1,17 @@
+using jalneLin.Filing.CommonLayer.Core.Utility;
+using jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables;
+using VwClientGrid1Filter = jalneLin.Filing.CommonLayer.Data.Filter.SQL.Tables.VwClientGrid1;
+
+namespace jalneLin.Filing.DataAccessLayer.SQL.Tables
+{
+	public class VwClientGrid1Manager : TableManager<VwClientGrid1, VwClientGrid1Filter>
+	{
+		public VwClientGrid1 Get(int returnID, string officeID, string returnTypeID, string invoiceID) => Find(returnID, officeID, returnTypeID, invoiceID);
+
+		public void UpdateField(int returnID, string officeID, string returnTypeID, string invoiceID, ChangeRequest change) => SetField(change, returnID, officeID, returnTypeID, invoiceID);
+
+		public void Update(int returnID, string officeID, string returnTypeID, string invoiceID, BatchUpdateModel<VwClientGrid1> update) => SetFields(update, returnID, officeID, returnTypeID, invoiceID);
+
+		public void Delete(int returnID, string officeID, string returnTypeID, string invoiceID) => Remove(returnID, officeID, returnTypeID, invoiceID);
+	}
+}
