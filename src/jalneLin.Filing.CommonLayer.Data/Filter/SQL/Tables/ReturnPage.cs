@@ -1,0 +1,9 @@
+namespace jalneLin.Filing.CommonLayer.Data.Filter.SQL.Tables
+{
+	public class ReturnPage
+	{
+		public int? ReturnID { get; set; }
+
+		public int? PageID { get; set; }
+	}
+}

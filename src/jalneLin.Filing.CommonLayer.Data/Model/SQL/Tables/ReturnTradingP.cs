@@ -1,0 +1,16 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables
+{
+	public class ReturnTradingP
+	{
+		[Key]
+		public int ReturnID { get; set; }
+
+		[Key]
+		public int TradingPID { get; set; }
+
+		[Key]
+		public string SubmissionID { get; set; }
+	}
+}
