@@ -1,0 +1,9 @@
+namespace jalneLin.Filing.CommonLayer.Data.Filter.SQL.Tables
+{
+	public class FoiaExtractContact
+	{
+		public int? FoiaextractContactID { get; set; }
+
+		public string CustID { get; set; }
+	}
+}

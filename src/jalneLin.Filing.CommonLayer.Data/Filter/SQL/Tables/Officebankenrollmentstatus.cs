@@ -1,0 +1,7 @@
+namespace jalneLin.Filing.CommonLayer.Data.Filter.SQL.Tables
+{
+	public class Officebankenrollmentstatus
+	{
+		public int? StatusID { get; set; }
+	}
+}
