@@ -1,0 +1,7 @@
+namespace jalneLin.Filing.CommonLayer.Data.Filter.SQL.Tables
+{
+	public class AtlasRalQikCode
+	{
+		public int? AtlasRalQikCodeID { get; set; }
+	}
+}

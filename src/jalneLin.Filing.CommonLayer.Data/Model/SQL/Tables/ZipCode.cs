@@ -1,0 +1,7 @@
+namespace jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables
+{
+	public class ZipCode
+	{
+		public int ZipCodeID { get; set; }
+	}
+}
