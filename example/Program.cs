@@ -1,5 +1,7 @@
 using jalneLin.Filing.CommonLayer.Core.Utility;
+using jalneLin.Filing.CommonLayer.Data.Model.SQL;
 using jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables;
+using jalneLin.Filing.ServiceLayer.SQL;
 using jalneLin.Filing.ServiceLayer.SQL.Tables;
 using Filter = jalneLin.Filing.CommonLayer.Data.Filter.SQL.Tables;
 
@@ -32,6 +34,14 @@ Console.WriteLine($"After Delete: {applications.GetSize()} BankApplications, Get
 var lookups = new BillingSchedItemLookupManager();
 lookups.Add(new BillingSchedItemLookup { BillingSchedItemLookupID = 5 });
 Console.WriteLine($"BillingSchedItemLookup Get(): {lookups.Get().BillingSchedItemLookupID}");
+
+var schemas = new SchemaManager();
+var soid = schemas.SaveSchema(new Schema { Name = "Returns" });
+schemas.Update("Ann", "user-1", soid, "Name", "Filings");
+schemas.SerializeCollection();
+var schema = schemas.GetSchema(soid);
+Console.WriteLine($"Exported {schemas.GetDocumentCount()} schema records to {Path.GetFullPath(Path.Combine(Config.Instance.GetAppSetting("DocRoot"), "Serialization", "Collection_SQL_Schema.xml"))}");
+Console.WriteLine($"Schema {schema.Soid}: Name {schema.Name}, updated by {schema.UpdatedBy} ({schema.UpdatedBySoid}) on {schema.UpdatedOn:u}");
 
 static string Show(BankApplication a)
 {
