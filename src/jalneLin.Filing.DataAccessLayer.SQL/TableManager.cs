@@ -85,7 +85,7 @@ namespace jalneLin.Filing.DataAccessLayer.SQL
 
 		private static void Insert(SqliteConnection connection, SqliteTransaction transaction, TModel obj)
 		{
-			if (Keys.Length > 0 && (Keys[0].PropertyType == typeof(int) || Keys[0].PropertyType == typeof(long)) && Convert.ToInt64(Keys[0].GetValue(obj)) == 0)
+			if (Keys.Length > 0 && IsWholeNumber(Keys[0]) && Convert.ToInt64(Keys[0].GetValue(obj)) == 0)
 			{
 				using var next = Command(connection, $"SELECT COALESCE(MAX({Quote(Keys[0].Name)}), 0) + 1 FROM {Table}");
 				next.Transaction = transaction;
@@ -134,7 +134,7 @@ namespace jalneLin.Filing.DataAccessLayer.SQL
 		{
 			var connection = new SqliteConnection(Config.Instance.GetAppSetting("ConnectionString"));
 			connection.Open();
-			var definitions = Columns.Select(p => Quote(p.Name) + (p.PropertyType == typeof(int) || p.PropertyType == typeof(long) ? " INTEGER" : " TEXT"));
+			var definitions = Columns.Select(p => Quote(p.Name) + (IsWholeNumber(p) ? " INTEGER" : " TEXT"));
 			var primaryKey = Keys.Length > 0 ? $", PRIMARY KEY ({Order})" : "";
 			using var command = Command(connection, $"CREATE TABLE IF NOT EXISTS {Table} ({string.Join(", ", definitions)}{primaryKey})");
 			command.ExecuteNonQuery();
@@ -170,6 +170,11 @@ namespace jalneLin.Filing.DataAccessLayer.SQL
 		{
 			return Columns.FirstOrDefault(p => string.Equals(p.Name, name, StringComparison.OrdinalIgnoreCase))
 				?? throw new ArgumentException($"'{name}' is not a field of {typeof(TModel).Name}.", nameof(name));
+		}
+
+		private static bool IsWholeNumber(PropertyInfo column)
+		{
+			return column.PropertyType == typeof(int) || column.PropertyType == typeof(long);
 		}
 
 		private static string Quote(string name)
