@@ -25,8 +25,7 @@ namespace jalneLin.Filing.DataAccessLayer.SQL
 				schema.Soid = Guid.NewGuid().ToString();
 			}
 
-			Remove(schema.Soid);
-			Add(schema);
+			Replace(schema, schema.Soid);
 			return schema.Soid;
 		}
 

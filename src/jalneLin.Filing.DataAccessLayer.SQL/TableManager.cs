@@ -38,7 +38,9 @@ namespace jalneLin.Filing.DataAccessLayer.SQL
 		public TModel Add(TModel obj)
 		{
 			using var connection = Open();
-			Insert(connection, null, obj);
+			using var transaction = connection.BeginTransaction();
+			Insert(connection, transaction, obj);
+			transaction.Commit();
 			return obj;
 		}
 
@@ -81,6 +83,18 @@ namespace jalneLin.Filing.DataAccessLayer.SQL
 		protected void Remove(params object[] keys)
 		{
 			Execute($"DELETE FROM {Table} {KeyWhere(keys)}", keys);
+		}
+
+		/// <summary>Deletes the record with these key values and stores obj in its place, in one transaction.</summary>
+		protected void Replace(TModel obj, params object[] keys)
+		{
+			using var connection = Open();
+			using var transaction = connection.BeginTransaction();
+			using var command = Command(connection, $"DELETE FROM {Table} {KeyWhere(keys)}", keys);
+			command.Transaction = transaction;
+			command.ExecuteNonQuery();
+			Insert(connection, transaction, obj);
+			transaction.Commit();
 		}
 
 		private static void Insert(SqliteConnection connection, SqliteTransaction transaction, TModel obj)

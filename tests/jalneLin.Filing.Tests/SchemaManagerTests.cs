@@ -1,5 +1,6 @@
 using jalneLin.Filing.CommonLayer.Data.Model.SQL;
 using jalneLin.Filing.ServiceLayer.SQL;
+using Microsoft.Data.Sqlite;
 using SchemaFilter = jalneLin.Filing.CommonLayer.Data.Filter.SQL.Schema;
 
 namespace jalneLin.Filing.Tests
@@ -21,6 +22,13 @@ namespace jalneLin.Filing.Tests
 			Assert.Equal("Offices", _schemas.GetSchema("given").Name);
 			Assert.Equal(2, _schemas.GetDocumentCount());
 			Assert.Null(_schemas.GetSchema("missing"));
+
+			// Where storing the new record fails, the stored one stays.
+			using var connection = new SqliteConnection(Environment.GetEnvironmentVariable("ConnectionString"));
+			connection.Open();
+			new SqliteCommand("CREATE TRIGGER Refuse BEFORE INSERT ON Schema WHEN NEW.Name = 'Refused' BEGIN SELECT RAISE(ABORT, 'refused'); END", connection).ExecuteNonQuery();
+			Assert.ThrowsAny<Exception>(() => _schemas.SaveSchema(new Schema { Soid = "given", Name = "Refused" }));
+			Assert.Equal("Offices", _schemas.GetSchema("given").Name);
 		}
 
 		[Fact]

@@ -1,6 +1,7 @@
 using jalneLin.Filing.CommonLayer.Core.Utility;
 using jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables;
 using jalneLin.Filing.ServiceLayer.SQL.Tables;
+using Microsoft.Data.Sqlite;
 using Filter = jalneLin.Filing.CommonLayer.Data.Filter.SQL.Tables;
 
 namespace jalneLin.Filing.Tests
@@ -81,6 +82,19 @@ namespace jalneLin.Filing.Tests
 			Assert.Equal(9, _banks.Add(new Banks { BanksID = 9 }).BanksID);
 			Assert.Equal(10, _banks.Add(new Banks()).BanksID);
 			Assert.ThrowsAny<Exception>(() => _banks.Add(new Banks { BanksID = 9 }));
+
+			// Two Adds at once, while another connection reads the table, still get different numbers.
+			using var reader = new SqliteConnection(Environment.GetEnvironmentVariable("ConnectionString"));
+			reader.Open();
+			var read = reader.BeginTransaction(deferred: true);
+			new SqliteCommand("SELECT COUNT(*) FROM Banks", reader, read).ExecuteScalar();
+			var first = Task.Run(() => _banks.Add(new Banks()));
+			Thread.Sleep(300);
+			var second = Task.Run(() => _banks.Add(new Banks()));
+			Thread.Sleep(300);
+			read.Commit();
+			Task.WaitAll(first, second);
+			Assert.Equal(new[] { 1, 9, 10, 11, 12 }, _banks.GetPage(10, 1).Select(b => b.BanksID));
 		}
 
 		[Fact]
