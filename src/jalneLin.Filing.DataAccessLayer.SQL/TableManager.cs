@@ -148,7 +148,7 @@ namespace jalneLin.Filing.DataAccessLayer.SQL
 		{
 			var connection = new SqliteConnection(Config.Instance.GetAppSetting("ConnectionString"));
 			connection.Open();
-			var definitions = Columns.Select(p => Quote(p.Name) + (IsWholeNumber(p) ? " INTEGER" : " TEXT"));
+			var definitions = Columns.Select(p => Quote(p.Name) + (IsWholeNumber(p) ? " INTEGER" : " TEXT") + (Keys.Contains(p) ? " NOT NULL" : ""));
 			var primaryKey = Keys.Length > 0 ? $", PRIMARY KEY ({Order})" : "";
 			using var command = Command(connection, $"CREATE TABLE IF NOT EXISTS {Table} ({string.Join(", ", definitions)}{primaryKey})");
 			command.ExecuteNonQuery();

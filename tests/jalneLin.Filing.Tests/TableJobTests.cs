@@ -61,6 +61,10 @@ namespace jalneLin.Filing.Tests
 			Assert.Null(_applications.Get(2, 8, 80, 801));
 			Assert.Equal("second", logs.Get(1, 7, "second").ApiLoginID);
 			Assert.Null(logs.Get(1, 7, "third"));
+
+			// A key left null is refused, as the same key twice is: Get and Delete could never reach that record.
+			Assert.ThrowsAny<Exception>(() => logs.Add(new AuthorizeNetLog { AuthorizeNetLogID = 1, OfficeID = 7 }));
+			Assert.Equal(2, logs.GetSize());
 		}
 
 		[Fact]
