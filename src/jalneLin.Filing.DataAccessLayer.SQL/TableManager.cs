@@ -74,6 +74,12 @@ namespace jalneLin.Filing.DataAccessLayer.SQL
 		protected void SetFields(BatchUpdateModel<TModel> update, params object[] keys)
 		{
 			var columns = update.Fields.Select(Column).ToList();
+
+			if (columns.Count == 0)
+			{
+				return;
+			}
+
 			var assignments = string.Join(", ", columns.Select((c, i) => $"{Quote(c.Name)} = @v{i}"));
 			var values = columns.Select(c => c.GetValue(update.Item)).Concat(keys).ToArray();
 			Execute($"UPDATE {Table} SET {assignments} {KeyWhere(keys, columns.Count)}", values);

@@ -144,6 +144,9 @@ namespace jalneLin.Filing.Tests
 
 			Assert.NotNull(_applications.Get(1, 7, 90, 900));
 			Assert.Equal(3, _applications.GetSize());
+
+			_applications.Update(1, 7, 90, 900, new BatchUpdateModel<BankApplication> { Item = item });
+			Assert.NotNull(_applications.Get(1, 7, 90, 900));
 		}
 
 		[Fact]
