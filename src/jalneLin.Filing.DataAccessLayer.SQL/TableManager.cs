@@ -37,10 +37,7 @@ namespace jalneLin.Filing.DataAccessLayer.SQL
 
 		public TModel Add(TModel obj)
 		{
-			using var connection = Open();
-			using var transaction = connection.BeginTransaction();
-			Insert(connection, transaction, obj);
-			transaction.Commit();
+			Add(new List<TModel> { obj });
 			return obj;
 		}
 
