@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables;
 using BillingSchedItemLookupFilter = jalneLin.Filing.CommonLayer.Data.Filter.SQL.Tables.BillingSchedItemLookup;
-using jalneLin.Filing.CommonLayer.Core.Utility;
 
 namespace jalneLin.Filing.ServiceLayer.SQL.Tables
 {

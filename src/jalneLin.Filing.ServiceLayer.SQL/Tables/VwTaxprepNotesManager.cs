@@ -1,4 +1,3 @@
-using jalneLin.Filing.CommonLayer.Core.Utility;
 using System.Collections.Generic;
 using jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables;
 using Filter = jalneLin.Filing.CommonLayer.Data.Filter.SQL.Tables;
