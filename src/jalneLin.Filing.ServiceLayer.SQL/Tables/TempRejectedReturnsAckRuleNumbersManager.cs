@@ -5,7 +5,6 @@ namespace jalneLin.Filing.ServiceLayer.SQL.Tables
 {
     using CommonLayer.Data.Model.SQL.Tables;
     using CommonLayer.Core.Utility;
-    using DataAccessLayer.SQL.Tables;
     
     public class TempRejectedReturnsAckRuleNumbersManager
     {
@@ -27,7 +26,7 @@ namespace jalneLin.Filing.ServiceLayer.SQL.Tables
                 .Search(filter);
         }
         
-        public TempRejectedReturnsAckRuleNumbers Get(Int32 tempRejectedReturnsAckRuleNumbersID,Int32 returnID,Int32 officeID)
+        public TempRejectedReturnsAckRuleNumbers Get(Int32 tempRejectedReturnsAckRuleNumbersID, Int32 returnID, Int32 officeID)
         {
             return new DataAccessLayer.SQL.Tables.TempRejectedReturnsAckRuleNumbersManager()
                 .Get(tempRejectedReturnsAckRuleNumbersID, returnID, officeID);
@@ -45,22 +44,22 @@ namespace jalneLin.Filing.ServiceLayer.SQL.Tables
                 .Add(list);
         }
         
-        public void UpdateField(Int32 tempRejectedReturnsAckRuleNumbersID,Int32 returnID,Int32 officeID,ChangeRequest change)
+        public void UpdateField(Int32 tempRejectedReturnsAckRuleNumbersID, Int32 returnID, Int32 officeID, ChangeRequest change)
         {
             new DataAccessLayer.SQL.Tables.TempRejectedReturnsAckRuleNumbersManager()
-                .UpdateField(tempRejectedReturnsAckRuleNumbersID,                returnID,                officeID,                change);
+                .UpdateField(tempRejectedReturnsAckRuleNumbersID, returnID, officeID, change);
         }
         
-        public void Update(Int32 tempRejectedReturnsAckRuleNumbersID,Int32 returnID,Int32 officeID,BatchUpdateModel<TempRejectedReturnsAckRuleNumbers> update)
+        public void Update(Int32 tempRejectedReturnsAckRuleNumbersID, Int32 returnID, Int32 officeID, BatchUpdateModel<TempRejectedReturnsAckRuleNumbers> update)
         {
             new DataAccessLayer.SQL.Tables.TempRejectedReturnsAckRuleNumbersManager()
-                .Update(tempRejectedReturnsAckRuleNumbersID,                returnID,                officeID,                update);
+                .Update(tempRejectedReturnsAckRuleNumbersID, returnID, officeID, update);
         }
         
-        public void Delete(Int32 tempRejectedReturnsAckRuleNumbersID,Int32 returnID,Int32 officeID)
+        public void Delete(Int32 tempRejectedReturnsAckRuleNumbersID, Int32 returnID, Int32 officeID)
         {
             new DataAccessLayer.SQL.Tables.TempRejectedReturnsAckRuleNumbersManager()
-                .Delete(tempRejectedReturnsAckRuleNumbersID,                returnID,                officeID);
+                .Delete(tempRejectedReturnsAckRuleNumbersID, returnID, officeID);
         }
     }
 }
