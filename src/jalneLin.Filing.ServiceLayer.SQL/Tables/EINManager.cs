@@ -1,10 +1,7 @@
-using jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables;
 using Model = jalneLin.Filing.CommonLayer.Data.Model;
 using Filter = jalneLin.Filing.CommonLayer.Data.Filter;
 using System;
 using System.Collections.Generic;
-using jalneLin.Filing.DataAccessLayer.SQL.Tables;
-using jalneLin.Filing.CommonLayer.Core.Utility;
 
 namespace jalneLin.Filing.ServiceLayer.SQL.Tables
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using jalneLin.Filing.CommonLayer.Core.Utility;
 using jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables;
-using jalneLin.Filing.DataAccessLayer.SQL.Tables;
 
 namespace jalneLin.Filing.ServiceLayer.SQL.Tables
 {

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using jalneLin.Filing.DataAccessLayer.SQL.Tables;
 using jalneLin.Filing.CommonLayer.Core.Utility;
-using jalneLin.Filing.CommonLayer.Data.Filter.SQL.Tables;
 using Model = jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables;
 
 
