@@ -1,6 +1,5 @@
 using jalneLin.Filing.CommonLayer.Core.Utility;
 using jalneLin.Filing.CommonLayer.Data.Model.SQL;
-using jalneLin.Filing.DataAccessLayer.SQL;
 using System.Xml.Serialization;
 
 namespace jalneLin.Filing.ServiceLayer.SQL

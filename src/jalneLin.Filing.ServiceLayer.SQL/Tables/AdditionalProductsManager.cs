@@ -1,6 +1,5 @@
 using jalneLin.Filing.CommonLayer.Core.Utility;
 using jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables;
-using jalneLin.Filing.DataAccessLayer.SQL.Tables;
 
 namespace jalneLin.Filing.ServiceLayer.SQL.Tables
 {

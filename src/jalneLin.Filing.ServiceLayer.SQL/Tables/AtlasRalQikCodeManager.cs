@@ -1,5 +1,4 @@
 using jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables;
-using jalneLin.Filing.DataAccessLayer.SQL.Tables;
 
 namespace jalneLin.Filing.ServiceLayer.SQL.Tables
 {

@@ -1,7 +1,6 @@
 using jalneLin.Filing.CommonLayer.Core.Utility;
 using jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables;
 using System.Collections.Generic;
-using jalneLin.Filing.DataAccessLayer.SQL.Tables;
 
 namespace jalneLin.Filing.ServiceLayer.SQL.Tables
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using jalneLin.Filing.CommonLayer.Core.Utility;
 using jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables;
 
 namespace jalneLin.Filing.ServiceLayer.SQL.Tables
