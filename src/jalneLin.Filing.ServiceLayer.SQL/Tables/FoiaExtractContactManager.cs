@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Dynamic;
 
 using jalneLin.Filing.CommonLayer.Core.Utility;
 using FilterTables = jalneLin.Filing.CommonLayer.Data.Filter.SQL.Tables;

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using jalneLin.Filing.CommonLayer.Core.Utility;
 using Filter = jalneLin.Filing.CommonLayer.Data.Filter.SQL.Tables;
 using jalneLin.Filing.CommonLayer.Data.Model.SQL.Tables;
 using Dal = jalneLin.Filing.DataAccessLayer.SQL.Tables;

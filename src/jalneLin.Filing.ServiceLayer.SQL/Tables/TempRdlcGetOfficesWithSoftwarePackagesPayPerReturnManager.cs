@@ -5,7 +5,6 @@ namespace jalneLin.Filing.ServiceLayer.SQL.Tables
 {
     using CommonLayer.Data.Model.SQL.Tables;
     using CommonLayer.Core.Utility;
-    using DataAccessLayer.SQL.Tables;
     
     public class TempRdlcGetOfficesWithSoftwarePackagesPayPerReturnManager
     {

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 namespace jalneLin.Filing.ServiceLayer.SQL.Tables
 {
     using CommonLayer.Data.Model.SQL.Tables;
-    using CommonLayer.Core.Utility;
-    using DataAccessLayer.SQL.Tables;
     
     public class TempRefundoRejectDataManager
     {
