@@ -26,7 +26,7 @@ namespace jalneLin.Filing.ServiceLayer.SQL.Tables
                 .Search(filter);
         }
         
-        public TempRdlcCpOfficeTotals Get(Int32 tempRdlcCpOfficeTotalsID,Int32 officeID,Int32 serviceBureauiD)
+        public TempRdlcCpOfficeTotals Get(Int32 tempRdlcCpOfficeTotalsID, Int32 officeID, Int32 serviceBureauiD)
         {
             return new DataAccessLayer.SQL.Tables.TempRdlcCpOfficeTotalsManager()
                 .Get(tempRdlcCpOfficeTotalsID, officeID, serviceBureauiD);
@@ -44,22 +44,22 @@ namespace jalneLin.Filing.ServiceLayer.SQL.Tables
                 .Add(list);
         }
         
-        public void UpdateField(Int32 tempRdlcCpOfficeTotalsID,Int32 officeID,Int32 serviceBureauiD,ChangeRequest change)
+        public void UpdateField(Int32 tempRdlcCpOfficeTotalsID, Int32 officeID, Int32 serviceBureauiD, ChangeRequest change)
         {
             new DataAccessLayer.SQL.Tables.TempRdlcCpOfficeTotalsManager()
-                .UpdateField(tempRdlcCpOfficeTotalsID,                officeID,                serviceBureauiD,                change);
+                .UpdateField(tempRdlcCpOfficeTotalsID, officeID, serviceBureauiD, change);
         }
         
-        public void Update(Int32 tempRdlcCpOfficeTotalsID,Int32 officeID,Int32 serviceBureauiD,BatchUpdateModel<TempRdlcCpOfficeTotals> update)
+        public void Update(Int32 tempRdlcCpOfficeTotalsID, Int32 officeID, Int32 serviceBureauiD, BatchUpdateModel<TempRdlcCpOfficeTotals> update)
         {
             new DataAccessLayer.SQL.Tables.TempRdlcCpOfficeTotalsManager()
-                .Update(tempRdlcCpOfficeTotalsID,                officeID,                serviceBureauiD,                update);
+                .Update(tempRdlcCpOfficeTotalsID, officeID, serviceBureauiD, update);
         }
         
-        public void Delete(Int32 tempRdlcCpOfficeTotalsID,Int32 officeID,Int32 serviceBureauiD)
+        public void Delete(Int32 tempRdlcCpOfficeTotalsID, Int32 officeID, Int32 serviceBureauiD)
         {
             new DataAccessLayer.SQL.Tables.TempRdlcCpOfficeTotalsManager()
-                .Delete(tempRdlcCpOfficeTotalsID,                officeID,                serviceBureauiD);
+                .Delete(tempRdlcCpOfficeTotalsID, officeID, serviceBureauiD);
         }
     }
 }

@@ -26,7 +26,7 @@ namespace jalneLin.Filing.ServiceLayer.SQL.Tables
                 .Search(filter);
         }
         
-        public TempRdlcCpTaxSeasonStatistics Get(Int32 tempRdlcCpTaxSeasonStatisticsID,Int32 officeID)
+        public TempRdlcCpTaxSeasonStatistics Get(Int32 tempRdlcCpTaxSeasonStatisticsID, Int32 officeID)
         {
             return new DataAccessLayer.SQL.Tables.TempRdlcCpTaxSeasonStatisticsManager()
                 .Get(tempRdlcCpTaxSeasonStatisticsID, officeID);
@@ -44,22 +44,22 @@ namespace jalneLin.Filing.ServiceLayer.SQL.Tables
                 .Add(list);
         }
         
-        public void UpdateField(Int32 tempRdlcCpTaxSeasonStatisticsID,Int32 officeID,ChangeRequest change)
+        public void UpdateField(Int32 tempRdlcCpTaxSeasonStatisticsID, Int32 officeID, ChangeRequest change)
         {
             new DataAccessLayer.SQL.Tables.TempRdlcCpTaxSeasonStatisticsManager()
-                .UpdateField(tempRdlcCpTaxSeasonStatisticsID,                officeID,                change);
+                .UpdateField(tempRdlcCpTaxSeasonStatisticsID, officeID, change);
         }
         
-        public void Update(Int32 tempRdlcCpTaxSeasonStatisticsID,Int32 officeID,BatchUpdateModel<TempRdlcCpTaxSeasonStatistics> update)
+        public void Update(Int32 tempRdlcCpTaxSeasonStatisticsID, Int32 officeID, BatchUpdateModel<TempRdlcCpTaxSeasonStatistics> update)
         {
             new DataAccessLayer.SQL.Tables.TempRdlcCpTaxSeasonStatisticsManager()
-                .Update(tempRdlcCpTaxSeasonStatisticsID,                officeID,                update);
+                .Update(tempRdlcCpTaxSeasonStatisticsID, officeID, update);
         }
         
-        public void Delete(Int32 tempRdlcCpTaxSeasonStatisticsID,Int32 officeID)
+        public void Delete(Int32 tempRdlcCpTaxSeasonStatisticsID, Int32 officeID)
         {
             new DataAccessLayer.SQL.Tables.TempRdlcCpTaxSeasonStatisticsManager()
-                .Delete(tempRdlcCpTaxSeasonStatisticsID,                officeID);
+                .Delete(tempRdlcCpTaxSeasonStatisticsID, officeID);
         }
     }
 }

@@ -26,7 +26,7 @@ namespace jalneLin.Filing.ServiceLayer.SQL.Tables
                 .Search(filter);
         }
         
-        public TempRdlcCpTotalOfficeFeePayments Get(Int32 tempRdlcCpTotalOfficeFeePaymentsid,Int32 officeID,Int32 serviceBureauiD)
+        public TempRdlcCpTotalOfficeFeePayments Get(Int32 tempRdlcCpTotalOfficeFeePaymentsid, Int32 officeID, Int32 serviceBureauiD)
         {
             return new DataAccessLayer.SQL.Tables.TempRdlcCpTotalOfficeFeePaymentsManager()
                 .Get(tempRdlcCpTotalOfficeFeePaymentsid, officeID, serviceBureauiD);
@@ -44,22 +44,22 @@ namespace jalneLin.Filing.ServiceLayer.SQL.Tables
                 .Add(list);
         }
         
-        public void UpdateField(Int32 tempRdlcCpTotalOfficeFeePaymentsid,Int32 officeID,Int32 serviceBureauiD,ChangeRequest change)
+        public void UpdateField(Int32 tempRdlcCpTotalOfficeFeePaymentsid, Int32 officeID, Int32 serviceBureauiD, ChangeRequest change)
         {
             new DataAccessLayer.SQL.Tables.TempRdlcCpTotalOfficeFeePaymentsManager()
-                .UpdateField(tempRdlcCpTotalOfficeFeePaymentsid,                officeID,                serviceBureauiD,                change);
+                .UpdateField(tempRdlcCpTotalOfficeFeePaymentsid, officeID, serviceBureauiD, change);
         }
         
-        public void Update(Int32 tempRdlcCpTotalOfficeFeePaymentsid,Int32 officeID,Int32 serviceBureauiD,BatchUpdateModel<TempRdlcCpTotalOfficeFeePayments> update)
+        public void Update(Int32 tempRdlcCpTotalOfficeFeePaymentsid, Int32 officeID, Int32 serviceBureauiD, BatchUpdateModel<TempRdlcCpTotalOfficeFeePayments> update)
         {
             new DataAccessLayer.SQL.Tables.TempRdlcCpTotalOfficeFeePaymentsManager()
-                .Update(tempRdlcCpTotalOfficeFeePaymentsid,                officeID,                serviceBureauiD,                update);
+                .Update(tempRdlcCpTotalOfficeFeePaymentsid, officeID, serviceBureauiD, update);
         }
         
-        public void Delete(Int32 tempRdlcCpTotalOfficeFeePaymentsid,Int32 officeID,Int32 serviceBureauiD)
+        public void Delete(Int32 tempRdlcCpTotalOfficeFeePaymentsid, Int32 officeID, Int32 serviceBureauiD)
         {
             new DataAccessLayer.SQL.Tables.TempRdlcCpTotalOfficeFeePaymentsManager()
-                .Delete(tempRdlcCpTotalOfficeFeePaymentsid,                officeID,                serviceBureauiD);
+                .Delete(tempRdlcCpTotalOfficeFeePaymentsid, officeID, serviceBureauiD);
         }
     }
 }

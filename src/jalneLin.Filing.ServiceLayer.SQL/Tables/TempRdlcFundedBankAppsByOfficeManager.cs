@@ -26,7 +26,7 @@ namespace jalneLin.Filing.ServiceLayer.SQL.Tables
                 .Search(filter);
         }
         
-        public TempRdlcFundedBankAppsByOffice Get(Int32 tempRdlcFundedBankAppsByOfficeID,Int32 officeID)
+        public TempRdlcFundedBankAppsByOffice Get(Int32 tempRdlcFundedBankAppsByOfficeID, Int32 officeID)
         {
             return new DataAccessLayer.SQL.Tables.TempRdlcFundedBankAppsByOfficeManager()
                 .Get(tempRdlcFundedBankAppsByOfficeID, officeID);
@@ -44,22 +44,22 @@ namespace jalneLin.Filing.ServiceLayer.SQL.Tables
                 .Add(list);
         }
         
-        public void UpdateField(Int32 tempRdlcFundedBankAppsByOfficeID,Int32 officeID,ChangeRequest change)
+        public void UpdateField(Int32 tempRdlcFundedBankAppsByOfficeID, Int32 officeID, ChangeRequest change)
         {
             new DataAccessLayer.SQL.Tables.TempRdlcFundedBankAppsByOfficeManager()
-                .UpdateField(tempRdlcFundedBankAppsByOfficeID,                officeID,                change);
+                .UpdateField(tempRdlcFundedBankAppsByOfficeID, officeID, change);
         }
         
-        public void Update(Int32 tempRdlcFundedBankAppsByOfficeID,Int32 officeID,BatchUpdateModel<TempRdlcFundedBankAppsByOffice> update)
+        public void Update(Int32 tempRdlcFundedBankAppsByOfficeID, Int32 officeID, BatchUpdateModel<TempRdlcFundedBankAppsByOffice> update)
         {
             new DataAccessLayer.SQL.Tables.TempRdlcFundedBankAppsByOfficeManager()
-                .Update(tempRdlcFundedBankAppsByOfficeID,                officeID,                update);
+                .Update(tempRdlcFundedBankAppsByOfficeID, officeID, update);
         }
         
-        public void Delete(Int32 tempRdlcFundedBankAppsByOfficeID,Int32 officeID)
+        public void Delete(Int32 tempRdlcFundedBankAppsByOfficeID, Int32 officeID)
         {
             new DataAccessLayer.SQL.Tables.TempRdlcFundedBankAppsByOfficeManager()
-                .Delete(tempRdlcFundedBankAppsByOfficeID,                officeID);
+                .Delete(tempRdlcFundedBankAppsByOfficeID, officeID);
         }
     }
 }

@@ -26,7 +26,7 @@ namespace jalneLin.Filing.ServiceLayer.SQL.Tables
                 .Search(filter);
         }
         
-        public TempRdlcGetOfficesWithSoftwarePackagesPayPerReturn Get(Int32 tempRdlcGetOfficesWithSoftwarePackagesPayPerReturnID,Int32 officeID)
+        public TempRdlcGetOfficesWithSoftwarePackagesPayPerReturn Get(Int32 tempRdlcGetOfficesWithSoftwarePackagesPayPerReturnID, Int32 officeID)
         {
             return new DataAccessLayer.SQL.Tables.TempRdlcGetOfficesWithSoftwarePackagesPayPerReturnManager()
                 .Get(tempRdlcGetOfficesWithSoftwarePackagesPayPerReturnID, officeID);
@@ -44,22 +44,22 @@ namespace jalneLin.Filing.ServiceLayer.SQL.Tables
                 .Add(list);
         }
         
-        public void UpdateField(Int32 tempRdlcGetOfficesWithSoftwarePackagesPayPerReturnID,Int32 officeID,ChangeRequest change)
+        public void UpdateField(Int32 tempRdlcGetOfficesWithSoftwarePackagesPayPerReturnID, Int32 officeID, ChangeRequest change)
         {
             new DataAccessLayer.SQL.Tables.TempRdlcGetOfficesWithSoftwarePackagesPayPerReturnManager()
-                .UpdateField(tempRdlcGetOfficesWithSoftwarePackagesPayPerReturnID,                officeID,                change);
+                .UpdateField(tempRdlcGetOfficesWithSoftwarePackagesPayPerReturnID, officeID, change);
         }
         
-        public void Update(Int32 tempRdlcGetOfficesWithSoftwarePackagesPayPerReturnID,Int32 officeID,BatchUpdateModel<TempRdlcGetOfficesWithSoftwarePackagesPayPerReturn> update)
+        public void Update(Int32 tempRdlcGetOfficesWithSoftwarePackagesPayPerReturnID, Int32 officeID, BatchUpdateModel<TempRdlcGetOfficesWithSoftwarePackagesPayPerReturn> update)
         {
             new DataAccessLayer.SQL.Tables.TempRdlcGetOfficesWithSoftwarePackagesPayPerReturnManager()
-                .Update(tempRdlcGetOfficesWithSoftwarePackagesPayPerReturnID,                officeID,                update);
+                .Update(tempRdlcGetOfficesWithSoftwarePackagesPayPerReturnID, officeID, update);
         }
         
-        public void Delete(Int32 tempRdlcGetOfficesWithSoftwarePackagesPayPerReturnID,Int32 officeID)
+        public void Delete(Int32 tempRdlcGetOfficesWithSoftwarePackagesPayPerReturnID, Int32 officeID)
         {
             new DataAccessLayer.SQL.Tables.TempRdlcGetOfficesWithSoftwarePackagesPayPerReturnManager()
-                .Delete(tempRdlcGetOfficesWithSoftwarePackagesPayPerReturnID,                officeID);
+                .Delete(tempRdlcGetOfficesWithSoftwarePackagesPayPerReturnID, officeID);
         }
     }
 }

@@ -26,7 +26,7 @@ namespace jalneLin.Filing.ServiceLayer.SQL.Tables
                 .Search(filter);
         }
         
-        public TempRdlcOfficeFundedBankApps Get(Int32 tempRdlcOfficeFundedBankAppsID,Int32 officeID)
+        public TempRdlcOfficeFundedBankApps Get(Int32 tempRdlcOfficeFundedBankAppsID, Int32 officeID)
         {
             return new DataAccessLayer.SQL.Tables.TempRdlcOfficeFundedBankAppsManager()
                 .Get(tempRdlcOfficeFundedBankAppsID, officeID);
@@ -44,22 +44,22 @@ namespace jalneLin.Filing.ServiceLayer.SQL.Tables
                 .Add(list);
         }
         
-        public void UpdateField(Int32 tempRdlcOfficeFundedBankAppsID,Int32 officeID,ChangeRequest change)
+        public void UpdateField(Int32 tempRdlcOfficeFundedBankAppsID, Int32 officeID, ChangeRequest change)
         {
             new DataAccessLayer.SQL.Tables.TempRdlcOfficeFundedBankAppsManager()
-                .UpdateField(tempRdlcOfficeFundedBankAppsID,                officeID,                change);
+                .UpdateField(tempRdlcOfficeFundedBankAppsID, officeID, change);
         }
         
-        public void Update(Int32 tempRdlcOfficeFundedBankAppsID,Int32 officeID,BatchUpdateModel<TempRdlcOfficeFundedBankApps> update)
+        public void Update(Int32 tempRdlcOfficeFundedBankAppsID, Int32 officeID, BatchUpdateModel<TempRdlcOfficeFundedBankApps> update)
         {
             new DataAccessLayer.SQL.Tables.TempRdlcOfficeFundedBankAppsManager()
-                .Update(tempRdlcOfficeFundedBankAppsID,                officeID,                update);
+                .Update(tempRdlcOfficeFundedBankAppsID, officeID, update);
         }
         
-        public void Delete(Int32 tempRdlcOfficeFundedBankAppsID,Int32 officeID)
+        public void Delete(Int32 tempRdlcOfficeFundedBankAppsID, Int32 officeID)
         {
             new DataAccessLayer.SQL.Tables.TempRdlcOfficeFundedBankAppsManager()
-                .Delete(tempRdlcOfficeFundedBankAppsID,                officeID);
+                .Delete(tempRdlcOfficeFundedBankAppsID, officeID);
         }
     }
 }

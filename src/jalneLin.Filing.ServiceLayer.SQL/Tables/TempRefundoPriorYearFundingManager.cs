@@ -26,7 +26,7 @@ namespace jalneLin.Filing.ServiceLayer.SQL.Tables
                 .Search(filter);
         }
         
-        public TempRefundoPriorYearFunding Get(Int32 tempRefundoPriorYearFundingID,Int32 prpriorYearFundingID)
+        public TempRefundoPriorYearFunding Get(Int32 tempRefundoPriorYearFundingID, Int32 prpriorYearFundingID)
         {
             return new DataAccessLayer.SQL.Tables.TempRefundoPriorYearFundingManager()
                 .Get(tempRefundoPriorYearFundingID, prpriorYearFundingID);
@@ -44,22 +44,22 @@ namespace jalneLin.Filing.ServiceLayer.SQL.Tables
                 .Add(list);
         }
         
-        public void UpdateField(Int32 tempRefundoPriorYearFundingID,Int32 prpriorYearFundingID,ChangeRequest change)
+        public void UpdateField(Int32 tempRefundoPriorYearFundingID, Int32 prpriorYearFundingID, ChangeRequest change)
         {
             new DataAccessLayer.SQL.Tables.TempRefundoPriorYearFundingManager()
-                .UpdateField(tempRefundoPriorYearFundingID,                prpriorYearFundingID,                change);
+                .UpdateField(tempRefundoPriorYearFundingID, prpriorYearFundingID, change);
         }
         
-        public void Update(Int32 tempRefundoPriorYearFundingID,Int32 prpriorYearFundingID,BatchUpdateModel<TempRefundoPriorYearFunding> update)
+        public void Update(Int32 tempRefundoPriorYearFundingID, Int32 prpriorYearFundingID, BatchUpdateModel<TempRefundoPriorYearFunding> update)
         {
             new DataAccessLayer.SQL.Tables.TempRefundoPriorYearFundingManager()
-                .Update(tempRefundoPriorYearFundingID,                prpriorYearFundingID,                update);
+                .Update(tempRefundoPriorYearFundingID, prpriorYearFundingID, update);
         }
         
-        public void Delete(Int32 tempRefundoPriorYearFundingID,Int32 prpriorYearFundingID)
+        public void Delete(Int32 tempRefundoPriorYearFundingID, Int32 prpriorYearFundingID)
         {
             new DataAccessLayer.SQL.Tables.TempRefundoPriorYearFundingManager()
-                .Delete(tempRefundoPriorYearFundingID,                prpriorYearFundingID);
+                .Delete(tempRefundoPriorYearFundingID, prpriorYearFundingID);
         }
     }
 }
