@@ -75,7 +75,7 @@ namespace jalneLin.Filing.ServiceLayer.SQL
             }
 
             var serializer = new XmlSerializer(typeof(Collection));
-            TextWriter writer = new StreamWriter(filePath);
+            using TextWriter writer = new StreamWriter(filePath);
             serializer.Serialize(writer, records);
             writer.Close();
         }
@@ -92,7 +92,7 @@ namespace jalneLin.Filing.ServiceLayer.SQL
             }
 
             var deserializer = new XmlSerializer(typeof(Collection));
-            StreamReader reader = new StreamReader(filePath);
+            using StreamReader reader = new StreamReader(filePath);
             var records = (Collection)deserializer.Deserialize(reader);
 
             Clear();

@@ -92,6 +92,20 @@ namespace jalneLin.Filing.Tests
 		}
 
 		[Fact]
+		public void SerializeCollectionAndDeserializeCollectionLetGoOfTheFileWhenTheyFail()
+		{
+			var filePath = Path.Combine(Folder, "Serialization", "Collection_SQL_Schema.xml");
+			_schemas.SaveSchema(new Schema { Soid = "a", Name = "Returns\u0001" });
+
+			Assert.ThrowsAny<Exception>(() => _schemas.SerializeCollection());
+			File.Open(filePath, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
+
+			File.WriteAllText(filePath, "<Collection>");
+			Assert.ThrowsAny<Exception>(() => _schemas.DeserializeCollection());
+			File.Open(filePath, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
+		}
+
+		[Fact]
 		public void DeserializeCollectionWithoutAFileChangesNothing()
 		{
 			_schemas.SaveSchema(new Schema { Soid = "a", Name = "Returns" });
